@@ -323,7 +323,7 @@ namespace BRITETO.Printer
         /// <summary>
         /// 执行RFID功能
         /// </summary>
-        public static string IsbtnRFID = "AR5C,MPT8,M-8";
+        public static string IsbtnRFID = "AR5C,MPT8,M-8,";
 
         /// <summary>
         /// 行小票测试

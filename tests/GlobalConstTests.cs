@@ -1,3 +1,4 @@
+using System.Reflection;
 using Xunit;
 
 namespace BRITETO.Printer.Tests
@@ -101,6 +102,7 @@ namespace BRITETO.Printer.Tests
             Holds(GlobalConst.IsbtnSellPrint, "TP805");
             Lacks(GlobalConst.IsbtnSellPrint, "LORVITEC i9");
             Holds(GlobalConst.IsbtnLabelStyleSetting, "LORVITEC i9");
+            Holds(GlobalConst.IsbtnRFID, "MPT8", "M-8");
             Holds(GlobalConst.IsbtnDownloadWebPage, "PPTII-A(ETH)");
             Lacks(GlobalConst.IsbtnDownloadWebPage, "PPTII-A");
             Holds(GlobalConst.NIsbtnFontDownload, "LP58B");
@@ -179,6 +181,19 @@ namespace BRITETO.Printer.Tests
             Assert.Equal(GlobalConst.LPQ_Serial, GlobalConst.IsbtnSetSecretKey);
             Assert.Equal(GlobalConst.HLP106_Serial, GlobalConst.IsbtnU);
             Assert.Equal(GlobalConst.EII_ParameterSetting, GlobalConst.IsbtnStandby);
+        }
+
+        /// <summary>
+        /// Every non-empty list ends with a comma, or its last model is not found.
+        /// </summary>
+        [Fact]
+        public void EveryListEndsWithAComma()
+        {
+            foreach (FieldInfo field in typeof(GlobalConst).GetFields(BindingFlags.Public | BindingFlags.Static))
+            {
+                string list = (string)field.GetValue(null)!;
+                Assert.True(list == "" || list.EndsWith(","), field.Name + " does not end with a comma");
+            }
         }
     }
 }
