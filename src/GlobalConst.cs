@@ -83,18 +83,12 @@ namespace BRITETO.Printer
         public static string EII_ParameterSetting = "MPTEII,SMP-M250,SM-L200,SM-L204,";
 
         /// <summary>
-        /// SM-L300 is kept out of EII_ParameterSetting, although StarProtocol lists it with the EII
-        /// models, so its parameter setting is picked from this one-entry list. Like every other
-        /// list, the model name is followed by a comma. Keep that form when adding models so each
-        /// name stays comma-terminated. The field is static and not readonly, so a runtime
-        /// assignment changes it for every user of the class.
+        /// SM-L300组参数设置指令可通用打印机
         /// </summary>
         public static string SM_L300_ParameterSetting = "SM-L300,";
 
         /// <summary>
-        /// SMP-M240L has its own one-entry parameter-setting list. It is not in
-        /// EII_ParameterSetting or StarProtocol, though it shares many feature lists with SMP-M240
-        /// and MPT-II. Keep the trailing comma so the entry matches the form of the other lists.
+        /// SMP-M240L组参数设置指令可通用打印机
         /// </summary>
         public static string SMP_M240L_ParameterSetting = "SMP-M240L,";
 
