@@ -26,7 +26,7 @@ namespace BRITETO.Printer.Example
             foreach (string model in args)
             {
                 string[] names = lists
-                    .Where(field => ("," + (string?)field.GetValue(null)).Contains("," + model + ","))
+                    .Where(field => ("," + field.GetValue(null)).Contains("," + model + ","))
                     .Select(field => field.Name)
                     .ToArray();
                 Console.WriteLine(names.Length == 0
